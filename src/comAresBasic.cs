@@ -49,7 +49,7 @@ namespace comServices
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
             ares2.Client client = new ares2.Client(httpClient);
 
-            client.BaseUrl = "https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/";
+            client.BaseUrl = Properties.Settings.Default.comService_ares2_Client;
             client.ReadResponseAsString = true;
 
             EkonomickySubjekt _res = null;
