@@ -11,6 +11,8 @@ using SmartPaymentFormat.Utilities;
 using SmartPaymentFormat.String;
 using SmartPaymentFormat.Account;
 using System.Collections.Generic;
+using SharpCompress.Compressors.LZMA;
+using SharpCompress.Crypto;
 
 namespace comServices
 {
@@ -155,6 +157,10 @@ namespace comServices
             
             ErrorCorrectionLevel ecLevel = (qcodeIn.TypQr == "3") ? ErrorCorrectionLevel.H : ErrorCorrectionLevel.M; // For FIK CODE - Level H
 
+            return WriteCode(qrData, ecLevel, sFileName);
+        }
+
+        private bool WriteCode(string qrData, ErrorCorrectionLevel ecLevel, string sFileName) {
             var encoder = new QrEncoder(ecLevel);
             var qrCode = encoder.Encode(qrData);
             
@@ -186,7 +192,60 @@ namespace comServices
         }
 
         public bool BuildCodeSK(QRCodeDataInSK qcodeIn, string sFileName) {
-            return true;
+            if (qcodeIn.ErrMessage != "") {
+                this._errMessage = qcodeIn.ErrMessage;
+                return false;
+            }
+
+            // PAY by square - jeden platebni prikaz, pole oddelena tabulatorem v poradi standardu
+            string[] fields = {
+                qcodeIn.Doklad,     // invoice ID
+                "1",                // pocet plateb
+                "1",                // platebni prikaz
+                qcodeIn.Amount.ToString(CultureInfo.InvariantCulture),
+                qcodeIn.KodMeny,
+                (qcodeIn.Date != new DateTime(1900, 1, 1)) ? qcodeIn.Date.ToString("yyyyMMdd") : "",
+                qcodeIn.VS,
+                qcodeIn.KS,
+                qcodeIn.SS,
+                "",                 // originator's reference
+                qcodeIn.Pozn,
+                "1",                // pocet uctu
+                qcodeIn.AccIban,
+                qcodeIn.AccBic,
+                "0",                // standing order extension
+                "0"                 // direct debit extension
+            };
+            byte[] text = System.Text.Encoding.UTF8.GetBytes(string.Join("\t", fields));
+
+            // CRC32 textu (4 bajty little-endian) pred textem
+            uint crc = Crc32Stream.Compute(text);
+            byte[] data = new byte[4 + text.Length];
+            for (int i = 0; i < 4; i++) data[i] = (byte)(crc >> (8 * i));
+            text.CopyTo(data, 4);
+
+            // hlavicka 0x00 0x00, delka dat (2 bajty little-endian), data komprimovana LZMA1 bez hlavicky
+            var packed = new System.IO.MemoryStream();
+            packed.Write(new byte[] { 0, 0, (byte)data.Length, (byte)(data.Length >> 8) }, 0, 4);
+            using (var lzma = new LzmaStream(new LzmaEncoderProperties(false, 1 << 17), false, packed))
+                lzma.Write(data, 0, data.Length);
+
+            // base32hex, 5 bitu na znak, bez doplneni
+            const string base32hex = "0123456789ABCDEFGHIJKLMNOPQRSTUV";
+            var qrData = new System.Text.StringBuilder();
+            int buffer = 0, bits = 0;
+            foreach (byte b in packed.ToArray()) {
+                buffer = (buffer << 8) | b;
+                bits += 8;
+                while (bits >= 5) {
+                    bits -= 5;
+                    qrData.Append(base32hex[(buffer >> bits) & 31]);
+                }
+                buffer &= (1 << bits) - 1;
+            }
+            if (bits > 0) qrData.Append(base32hex[(buffer << (5 - bits)) & 31]);
+
+            return WriteCode(qrData.ToString(), ErrorCorrectionLevel.M, sFileName);
         }
 
         
