@@ -199,7 +199,7 @@ namespace comServices
 
             // PAY by square - jeden platebni prikaz, pole oddelena tabulatorem v poradi standardu
             string[] fields = {
-                qcodeIn.Doklad,     // invoice ID
+                qcodeIn.Doklad,     // cislo dokladu
                 "1",                // pocet plateb
                 "1",                // platebni prikaz
                 qcodeIn.Amount.ToString(CultureInfo.InvariantCulture),
@@ -208,13 +208,13 @@ namespace comServices
                 qcodeIn.VS,
                 qcodeIn.KS,
                 qcodeIn.SS,
-                "",                 // originator's reference
+                "",                 // reference platitele
                 qcodeIn.Pozn,
                 "1",                // pocet uctu
                 qcodeIn.AccIban,
                 qcodeIn.AccBic,
-                "0",                // standing order extension
-                "0"                 // direct debit extension
+                "0",                // rozsireni pro trvaly prikaz
+                "0"                 // rozsireni pro inkaso
             };
             byte[] text = System.Text.Encoding.UTF8.GetBytes(string.Join("\t", fields));
 

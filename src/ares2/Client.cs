@@ -39,9 +39,6 @@ namespace ares2
         /// <exception cref="ApiException">The server answered with another status than 200.</exception>
         public virtual async System.Threading.Tasks.Task<EkonomickySubjekt> VratEkonomickySubjektAsync(string ico)
         {
-            if (ico == null)
-                throw new System.ArgumentNullException("ico");
-
             var url_ = BaseUrl + "ekonomicke-subjekty/" + System.Uri.EscapeDataString(ico);
             using (var request_ = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, url_))
             {
