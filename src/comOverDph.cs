@@ -56,7 +56,7 @@ namespace comServices
             }
 
             ZakladniCast = cisloUctu;
-            if (ZakladniCast.LastIndexOf("-") == ZakladniCast.Length - 4)
+            if (ZakladniCast.LastIndexOf("-") > -1 && ZakladniCast.LastIndexOf("-") == ZakladniCast.Length - 4)
                 ZakladniCast = ZakladniCast.Remove(ZakladniCast.LastIndexOf("-"), 1);
             
 

@@ -23,6 +23,7 @@ namespace comServices.Tests
         [Theory]
         [InlineData("CZ27074358", "", "SK31 1200 0000 1987 4263 7541", 0)]
         [InlineData("CZ27074358", "111-222333/0300", "", 2)]
+        [InlineData("CZ27074358", "115/0100", "", 2)]
         [InlineData("CZ27074358", "2000145399", "", 3)]
         [InlineData("CZ27074358", "", "", 4)]
         [InlineData("CZ45317054", "19-2000145399/0800", "", 1)]
