@@ -67,6 +67,10 @@ namespace comServices
                 _vp.Result = -5;
                 return _vp;
             }
+            finally
+            {
+                httpClient.Dispose();
+            }
             if (_res != null)
             {
                 // Every text field is copied with a null check so no null reaches the COM side.
@@ -84,9 +88,9 @@ namespace comServices
                 {
                     // The tax ID and its source are cleared when the VAT register status is
                     // anything other than "aktivni", compared case-insensitively. A status of
-                    // "neaktivni" therefore empties Dic even if the register returned one. When
-                    // SeznamRegistraci is null, Dic is kept.
-                    if (_res.SeznamRegistraci.StavZdrojeDph.ToLower() != "aktivni")
+                    // "neaktivni", or none, therefore empties Dic even if the register returned
+                    // one. When SeznamRegistraci is null, Dic is kept.
+                    if (_res.SeznamRegistraci.StavZdrojeDph == null || _res.SeznamRegistraci.StavZdrojeDph.ToLower() != "aktivni")
                     {
                         _vp.Dic = "";
                         _vp.Dic_zdroj = "";

@@ -123,29 +123,34 @@ namespace comServices
                         decimal calcDecimal = -1;
                         string smallString = "";
 
-                        if (isFik) {
-                            // FIK
-                            calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetFik.Substring(0, 8));
-                            smallString = calcDecimal.ToString().PadLeft(10, '0');
-                            qrData += (smallString);
+                        try {
+                            if (isFik) {
+                                // FIK
+                                calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetFik.Substring(0, 8));
+                                smallString = calcDecimal.ToString().PadLeft(10, '0');
+                                qrData += (smallString);
 
-                            calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetFik.Substring(9, 4));
-                            smallString = calcDecimal.ToString().PadLeft(5, '0');
-                            qrData += (smallString);
+                                calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetFik.Substring(9, 4));
+                                smallString = calcDecimal.ToString().PadLeft(5, '0');
+                                qrData += (smallString);
 
-                            calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetFik.Substring(14, 4));
-                            smallString = calcDecimal.ToString().PadLeft(5, '0');
-                            qrData += (smallString);
+                                calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetFik.Substring(14, 4));
+                                smallString = calcDecimal.ToString().PadLeft(5, '0');
+                                qrData += (smallString);
 
-                        } else {
-                            // BKP
-                            calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetBkp.Substring(0, 8));
-                            smallString = calcDecimal.ToString().PadLeft(10, '0');
-                            qrData += (smallString);
+                            } else {
+                                // BKP
+                                calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetBkp.Substring(0, 8));
+                                smallString = calcDecimal.ToString().PadLeft(10, '0');
+                                qrData += (smallString);
 
-                            calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetBkp.Substring(9, 8));
-                            smallString = calcDecimal.ToString().PadLeft(10, '0');
-                            qrData += (smallString);
+                                calcDecimal = axUtils.ConvertHexToDecimal(qcodeIn.EetBkp.Substring(9, 8));
+                                smallString = calcDecimal.ToString().PadLeft(10, '0');
+                                qrData += (smallString);
+                            }
+                        } catch (Exception e) {
+                            this._errMessage = e.Message;
+                            return false;
                         }
 
                         qrData += qcodeIn.Amount.ToString("F02").Replace(",", ".").Replace(".", "");
@@ -153,6 +158,9 @@ namespace comServices
                         // vektory nejsou v implementaci pouzity
                     }
                 break;
+                default:
+                    _errMessage = "Neznámý typ QR kódu. (" + qcodeIn.TypQr + ")";
+                    return false;
             }
             
             ErrorCorrectionLevel ecLevel = (qcodeIn.TypQr == "3") ? ErrorCorrectionLevel.H : ErrorCorrectionLevel.M; // For FIK CODE - Level H

@@ -206,16 +206,11 @@ namespace comServices
 						case "15":
 							//bestBeforeDate;
 							{
-								_len = _proccesed.IndexOf("$");
-								if (_len < 0)
+								_len = 6;
+								if (_len <= -1)
 								{
-									_len = _proccesed.IndexOf(sOBJ_BEFORE);
-									if (_len < 0 || sOBJ_BEFORE.Length == 0)
-									{
-										_expDate = _proccesed;
-										_proccesed = "";
-									}
-									else _expDate = _proccesed.Substring(0, _len);
+									_expDate = _proccesed;
+									_proccesed = "";
 								}
 								else _expDate = _proccesed.Substring(0, _len);
 
@@ -305,10 +300,10 @@ namespace comServices
 			if (_foundType == "ctIccbba")
 			{
                 // Drops as many leading characters as the header FormatUdiToMr prepends; the
-                // substring is taken from the untrimmed input.
+                // substring is taken from the trimmed input.
                 if (_codeFix.Length > 7)
                 {
-                    _s = _codeIn.Substring(7);
+                    _s = _code.Substring(7);
                 }
                 else
                 {
@@ -416,8 +411,9 @@ namespace comServices
 				if (_foundType == "ctIccbba")
 				{
 					// Counts the data structures by consuming each one at the fixed length its
-					// leading characters select. Several structures may be consumed in one pass,
-					// and a pass that consumes nothing ends the loop.
+					// leading characters select, or what is left when the last is shorter.
+					// Several structures may be consumed in one pass, and a pass that consumes
+					// nothing ends the loop.
 					int _count = 0;
 					string _tail = _code;
 					while ((_tail.Length) > 0)
@@ -425,47 +421,47 @@ namespace comServices
 						int _before = _tail.Length;
 						if (_tail.StartsWith("=/"))
 						{
-							_tail = _tail.Substring(18);
+							_tail = _tail.Substring(Math.Min(18, _tail.Length));
 							_count = _count + 1;
 						}
 						if (_tail.StartsWith("=,"))
 						{
-							_tail = _tail.Substring(8);
+							_tail = _tail.Substring(Math.Min(8, _tail.Length));
 							_count = _count + 1;
 						}
 						// Excluding "/", ",", ">" and "}" as the second character sends those
 						// structures to their own branches.
 						if ((_tail.StartsWith("=") && (_tail.Substring(1,1) != "/") && (_tail.Substring(1,1) != ",") && (_tail.Substring(1,1) != ">") && (_tail.Substring(1,1) != "}")))
 						{
-							_tail = _tail.Substring(16);
+							_tail = _tail.Substring(Math.Min(16, _tail.Length));
 							_count = _count + 1;
 						}
 						if (_tail.StartsWith("=>"))
 						{
-							_tail = _tail.Substring(8);
+							_tail = _tail.Substring(Math.Min(8, _tail.Length));
 							_count = _count + 1;
 						}
 						if (_tail.StartsWith("&>"))
 						{
-							_tail = _tail.Substring(12);
+							_tail = _tail.Substring(Math.Min(12, _tail.Length));
 							_count = _count + 1;
 						}
 						if (_tail.StartsWith("=}"))
 						{
-							_tail = _tail.Substring(8);
+							_tail = _tail.Substring(Math.Min(8, _tail.Length));
 							_count = _count + 1;
 						}
 						if (_tail.StartsWith("&,1"))
 						{
-							_tail = _tail.Substring(21);
+							_tail = _tail.Substring(Math.Min(21, _tail.Length));
 							_count = _count + 1;
 						}
 						if (_tail.Length == _before) break;
 					}
 					// Example: a 16-character "=A..." structure followed by an 8-character "=,..."
-					// gives count 2 and the prefix "=+02000". The prefix is seven characters only
-					// for counts below 10.
-					_s = "=+0" + _count.ToString() + "000" + _code;
+					// gives count 2 and the prefix "=+02000". The prefix is seven characters for
+					// counts below 100.
+					_s = "=+" + _count.ToString("00") + "000" + _code;
 				}
 			}
 			return _s;

@@ -30,8 +30,10 @@ namespace comServices.Tests
         }
 
         [Fact]
-        public void InactiveVatRegistrationClearsDicAndMissingOrientationNumberIsEmpty()
+        public void InactiveOrMissingVatRegistrationClearsDicAndMissingOrientationNumberIsEmpty()
         {
+            Assert.Equal("", ares.GetInfoAresBasic("73512893").Dic);
+
             comAresBasicResult r = ares.GetInfoAresBasic("45317054");
             Assert.Equal(0, r.Result);
             Assert.Equal("", r.Dic);

@@ -20,6 +20,12 @@ namespace comServices.Tests
         }
 
         [Fact]
+        public void Gs1BestBeforeDateEndsAfterSixDigits()
+        {
+            Assert.Equal("(01)04000269002648(15)170824(10)20607/1", udi.FormatUdiToHr("0104000269002648151708241020607/1"));
+        }
+
+        [Fact]
         public void Gs1UnknownIdentifierGivesTheCodeBack()
         {
             Assert.Equal("0104000269002648991234567890123456", udi.FormatUdiToHr("0104000269002648991234567890123456"));
@@ -41,6 +47,8 @@ namespace comServices.Tests
             string mr = udi.FormatUdiToMr(code);
             Assert.Equal("=+02000" + code, mr);
             Assert.Equal(code, udi.FormatUdiToHr(mr));
+
+            Assert.Equal("=+02000=A99971234567800=,0000", udi.FormatUdiToMr("=A99971234567800=,0000"));
         }
 
         [Fact]
