@@ -207,12 +207,7 @@ namespace comServices
 							//bestBeforeDate;
 							{
 								_len = 6;
-								if (_len <= -1)
-								{
-									_expDate = _proccesed;
-									_proccesed = "";
-								}
-								else _expDate = _proccesed.Substring(0, _len);
+								_expDate = _proccesed.Substring(0, _len);
 
 								_s = _s + "(" + _AI + ")" + _expDate;
 							}
