@@ -33,7 +33,7 @@ namespace comServices
             // Only "CZ" after trimming, matched case-sensitively, selects the Czech proxy; "cz",
             // "" or anything else goes to the Slovak one.
             bool czech = sStat.Trim() == "CZ";
-            string cierh = "";
+            string odpovedXml = "";
             int rozmezi = -1;
             try
             {
@@ -44,7 +44,7 @@ namespace comServices
                     hlavicka.Password = (sPass == "") ? "PASSWORD_PLACEHOLDER" : sPass;
                     comServices.cz.creditcheck.creditwebservices.CreditCheckAktualizace wsApp = new comServices.cz.creditcheck.creditwebservices.CreditCheckAktualizace();
                     wsApp.CreditCheckHeaderValue = hlavicka;
-                    cierh = wsApp.GetCreditCheckIc(sIc.Trim());
+                    odpovedXml = wsApp.GetCreditCheckIc(sIc.Trim());
                 }
                 else
                 {
@@ -53,13 +53,13 @@ namespace comServices
                     hlavicka.Password = (sPass == "") ? "PASSWORD_PLACEHOLDER" : sPass;
                     comServices.sk.creditcheck.creditwebservices.CreditCheckAktualizace wsApp = new comServices.sk.creditcheck.creditwebservices.CreditCheckAktualizace();
                     wsApp.CreditCheckHeaderValue = hlavicka;
-                    cierh = wsApp.GetCreditCheckIc(sIc.Trim());
+                    odpovedXml = wsApp.GetCreditCheckIc(sIc.Trim());
                 }
                 XmlDocument xmldoc = new XmlDocument();
                 // A null XmlResolver stops the parser from resolving external DTDs or entities
                 // referenced in the reply.
                 xmldoc.XmlResolver = null;
-                xmldoc.LoadXml(cierh);
+                xmldoc.LoadXml(odpovedXml);
                 XmlNode odpoved = xmldoc.SelectSingleNode("creditCheck/data");
                 if (odpoved != null)
                 {
