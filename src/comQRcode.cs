@@ -693,8 +693,7 @@ namespace comServices
                 int minut = Int32.Parse(sIn.Substring(14, 2));
                 int sec = Int32.Parse(sIn.Substring(17, 2));
 
-                DateTime _sent = new DateTime(year, mesic, den, hour, minut, sec);
-                value = _sent;
+                value = new DateTime(year, mesic, den, hour, minut, sec);
             }
             catch (Exception) {
                 value = DateTime.MinValue;
@@ -703,13 +702,7 @@ namespace comServices
         }
 
         public static decimal ConvertHexToDecimal(string sHex) {
-            decimal toReturn = -1;
-
-            uint decValue = UInt32.Parse(sHex, NumberStyles.HexNumber);
-            toReturn = decValue;
-
-            return toReturn;
-            
+            return UInt32.Parse(sHex, NumberStyles.HexNumber);
         }
     }
 
