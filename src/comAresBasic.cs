@@ -149,7 +149,7 @@ namespace comServices
                         {
                             sObc = sObc + "č.p.";
                         }
-                        sObc = sObc + " " + _vp.CisloDomovni; ;
+                        sObc = sObc + " " + _vp.CisloDomovni;
                         if (_vp.CisloOrientacni != "") sObc = sObc + "/" + _vp.CisloOrientacni;
                     }
                     string sAdresa = sUlice + ", " + sObc + " ," + sPSC;

@@ -34,7 +34,6 @@ namespace comServices
 			string _code = "";
 			string _proccesed = "";
 			string _t = "";
-			string _supplier = "";
 			string _sscc = "";
 			string _lot = "";
 			string _expDate = "";
